@@ -1,0 +1,7 @@
+namespace Pub_Class
+{
+    public class ClsPub
+    {
+        public static string AppPath = System.Windows.Forms.Application.StartupPath;
+    }
+}

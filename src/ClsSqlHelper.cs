@@ -1,0 +1,7 @@
+namespace Pub_Class
+{
+    class ClsSqlHelper
+    {
+        public string sServer, sDataBase, sUser, sPassword;
+    }
+}
