@@ -7,7 +7,7 @@ namespace Pub_Class
     {
         //'这个是声明区域   ***
         [DllImport("kernel32")]
-        private static extern long WritePrivateProfileString(string section, string Key, string Val, string filePath);
+        private static extern bool WritePrivateProfileString(string section, string Key, string Val, string filePath);
 
         [DllImport("kernel32")]
         private static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string fielPath);
@@ -15,8 +15,7 @@ namespace Pub_Class
         //'这个是用来写ini文件
         public static bool WriteIni(string section, string key, string keyvalue, string FileName)
         {
-            WritePrivateProfileString(section, key, keyvalue, FileName);
-            return true;
+            return WritePrivateProfileString(section, key, keyvalue, FileName);
         }
 
         public static string ReadIni(string section, string key, string FileName)

@@ -1,4 +1,4 @@
-/* Stand-in for Windows' kernel32: the INI calls of ClsIni. */
+/* Stand-in for kernel32's INI calls. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -16,11 +16,11 @@ static FILE *open_ini(const char *file, const char *mode)
 	return fopen(p, mode);
 }
 
-long WritePrivateProfileString(const char *section, const char *key, const char *val, const char *file)
+int WritePrivateProfileString(const char *section, const char *key, const char *val, const char *file)
 {
 	char *b = calloc(1, 1), *l, *e;
 	size_t n = 1;
-	long in = 0, done = 0, old;
+	int in = 0, done = 0, old;
 	FILE *f = open_ini(file, "r");
 	if (f) getdelim(&b, &n, 0, f), fclose(f);
 	if (!(f = open_ini(file, "w"))) return free(b), 0;

@@ -15,6 +15,7 @@ public class Tests
         Assert.Equal(254, ClsIni.ReadIni("Erp", "UserName", file).Length);
         Assert.Equal("没有找到！", ClsIni.ReadIni("Erp", "PassWord", file));
         Assert.Equal(3, File.ReadAllLines(file).Length);
+        Assert.False(ClsIni.WriteIni("Erp", "x", "x", file + "/a"));
     }
 
     [Fact]
