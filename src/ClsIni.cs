@@ -25,7 +25,7 @@ namespace Pub_Class
             StringBuilder temp = new StringBuilder(255);
             // A missing key, section or file yields the default marker text, not an empty string,
             // so callers receive that text as the value.
-            int i = GetPrivateProfileString(section, key, "没有找到！", temp, 255, FileName);
+            GetPrivateProfileString(section, key, "没有找到！", temp, 255, FileName);
             return temp.ToString();
         }
     }
