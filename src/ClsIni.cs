@@ -10,7 +10,7 @@ namespace Pub_Class
         private static extern bool WritePrivateProfileString(string section, string Key, string Val, string filePath);
 
         [DllImport("kernel32")]
-        private static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string fielPath);
+        private static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
 
         //'这个是用来写ini文件
         public static bool WriteIni(string section, string key, string keyvalue, string FileName)
